@@ -72,6 +72,11 @@ namespace Infragistics.UltraChart.Data.Series
 		/// detach them all.
 		/// </summary>
 		private ArrayList ListChangedDelegates = new ArrayList();
+		/// <summary>
+		/// The table view the recorded handlers are attached to.
+		/// </summary>
+		[NonSerialized()]
+		private DataView _ListChangedView;
 		private bool _Visible = true;
 
 		/// <summary>
@@ -277,18 +282,19 @@ namespace Infragistics.UltraChart.Data.Series
 					view.ListChanged += value;
 					// A handler is recorded only when it was actually attached to a view.
 					this.ListChangedDelegates.Add( value );
+					this._ListChangedView = view;
 				}
 			}
 
 			remove
 			{
-				DataView view = this.GetSourceDataView();
+				DataView view = this._ListChangedView;
 						
 				if ( view != null )
 				{
 					view.ListChanged -= value;
-					// This looks up the view from the current data source, so it must be the same
-					// view the handler was added to.
+					// This is the view the handler was added to, even if the data source has
+					// changed since.
 					this.ListChangedDelegates.Remove( value );
 				}
 			}
@@ -296,7 +302,7 @@ namespace Infragistics.UltraChart.Data.Series
 
         internal void ClearListChangedEventHandlers()
 		{
-			DataView view = this.GetSourceDataView();
+			DataView view = this._ListChangedView;
 
 			if ( view != null )
 			{
@@ -308,6 +314,7 @@ namespace Infragistics.UltraChart.Data.Series
            
 			// The list is cleared even when there is no view, so stale entries do not build up.
 			this.ListChangedDelegates.Clear();
+			this._ListChangedView = null;
 		}
 
 		#endregion
